@@ -24,9 +24,6 @@ public class NotificationRequest
     public long IsletmeId { get; set; }
     public long FirmaId { get; set; }
     public long UserId { get; set; }
-    /// <summary>
-    /// SubeId is not copied by the TblNotificationRequest constructor.
-    /// </summary>
     public long SubeId { get; set; }
 }
 

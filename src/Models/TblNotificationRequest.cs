@@ -18,7 +18,7 @@ namespace OctaPull.Notification.Models
         }
 
         /// <summary>
-        /// Copies every field except SubeId and Guid-to-Guid; Data is flattened to a JSON string.
+        /// Copies every field, Guid-to-Guid; Data is flattened to a JSON string.
         /// </summary>
         public TblNotificationRequest(NotificationRequest model)
         {
@@ -32,6 +32,7 @@ namespace OctaPull.Notification.Models
             this.MessageGuid = model.MessageGuid;
             this.IsletmeId = model.IsletmeId;
             this.FirmaId = model.FirmaId;
+            this.SubeId = model.SubeId;
             this.UserId = model.UserId;
             this.RoomId = model.RoomId;
             // Serializes the runtime object; a null payload becomes the JSON literal null.

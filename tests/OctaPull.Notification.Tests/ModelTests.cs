@@ -51,7 +51,7 @@ namespace OctaPull.Notification.Tests
             Assert.Equal(1, row.IsletmeId);
             Assert.Equal(2, row.FirmaId);
             Assert.Equal(3, row.UserId);
-            Assert.Equal(0, row.SubeId);
+            Assert.Equal(4, row.SubeId);
             Assert.Equal("oda-1", row.RoomId);
             Assert.Equal("Event", row.Source);
             Assert.Equal("{\"Action\":\"Insert\",\"ModelData\":{\"Ad\":\"Ayse\"},\"ModelType\":\"Kisi\"}", row.Data);
